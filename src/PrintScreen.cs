@@ -15,15 +15,14 @@ namespace PrintScreen
         {
             try
             {
-                Rectangle captureRectangle = new Rectangle(); captureRectangle.Width = width; captureRectangle.Height = height;
                 using (Bitmap captureBitmap = new Bitmap(width, height))
                 {
                     using (Graphics captureGraphics = Graphics.FromImage(captureBitmap))
                     {
                         // CopyFromScreen takes source x then y, so left comes before top; the
-                        // Bitmap is drawn into at origin 0,0, and the rectangle only supplies its
+                        // Bitmap is drawn into at origin 0,0, and the block copied is width x height in
                         // size.
-                        captureGraphics.CopyFromScreen(left, top, 0, 0, captureRectangle.Size);
+                        captureGraphics.CopyFromScreen(left, top, 0, 0, new Size(width, height));
                     }
                     captureBitmap.Save(imagePath, ImageFormat.Jpeg);
                 }
